@@ -45,6 +45,12 @@ namespace ForbiddenWordsTests
             Assert.AreEqual(expected, actual);
         }
 
+        [TestMethod()]
+        public void IndexOfWordSkipsPartOfLongerWordTest()
+        {
+            Assert.AreEqual(9, Censorship_Accessor.IndexOfWord("PHPStorm PHP", "PHP", 0));
+        }
+
         /// <summary>
         /// A test for CensorshipWords
         /// </summary>

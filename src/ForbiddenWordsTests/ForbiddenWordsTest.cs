@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using Forbidden_words;
 
@@ -28,6 +30,23 @@ namespace ForbiddenWordsTests
         {
             string[] args = null;
             ForbiddenWords_Accessor.Main(args);
+        }
+
+        [TestMethod()]
+        public void MainCensorsWordsTest()
+        {
+            TextWriter console = Console.Out;
+            StringWriter output = new StringWriter();
+            Console.SetOut(output);
+            try
+            {
+                ForbiddenWords_Accessor.Main(new[] { "PHP and CLR, not PHPStorm: PHP.", "PHP", "CLR" });
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            Assert.AreEqual("*** and ***, not PHPStorm: ***." + Environment.NewLine, output.ToString());
         }
     }
 }
