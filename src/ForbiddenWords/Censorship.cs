@@ -22,7 +22,7 @@ namespace Forbidden_words
         {
             if (CensorshipWords == null)
             {
-                return null;
+                return InputText;
             }
             StringBuilder result = new StringBuilder(InputText);
             foreach (string word in CensorshipWords)

@@ -26,7 +26,7 @@ namespace ForbiddenWordsTests
             string actual;
             actual = target.CensorshipText();
 
-            Assert.AreNotEqual(expected, actual);
+            Assert.AreEqual(expected, actual);
         }
 
         /// <summary>
